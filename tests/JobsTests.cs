@@ -1,0 +1,65 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace AI_Project.Tests
+{
+    // One class, so that the tests, which share BFS's static state and the data folder, run one at a time.
+    public class JobsTests
+    {
+        static readonly string data = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Smart Player Data");
+
+        public JobsTests()
+        {
+            if (Directory.Exists(data)) Directory.Delete(data, true);
+            Directory.CreateDirectory(Path.Combine(data, "Playlists"));
+        }
+
+        static Form1 NewForm() // as at a new start of the program
+        {
+            BFS.pathRecord.Clear();
+            BFS.pathFile = "Path.txt";
+            return new Form1();
+        }
+
+        static string[] Recommended(Form1 form)
+        {
+            return ((ListBox)form.Controls["recommendations"]).Items.Cast<string>().ToArray();
+        }
+
+        static string Song(string folder, string name, bool cover) // one silent MPEG frame, tagged with a cover if asked
+        {
+            Directory.CreateDirectory(Path.Combine(data, folder));
+            string path = Path.Combine(data, folder, name + ".mp3");
+            byte[] frame = new byte[417];
+            frame[0] = 0xFF; frame[1] = 0xFB; frame[2] = 0x90;
+            File.WriteAllBytes(path, frame);
+            if (cover)
+            {
+                MemoryStream png = new MemoryStream();
+                new Bitmap(2, 2).Save(png, ImageFormat.Png);
+                using (TagLib.File file = TagLib.File.Create(path))
+                {
+                    file.Tag.Pictures = new TagLib.IPicture[] { new TagLib.Picture(new TagLib.ByteVector(png.ToArray())) };
+                    file.Save();
+                }
+            }
+            return path;
+        }
+
+        [Fact]
+        public void RecommendsTheFilesOfTheFoldersPlayedMostFirst()
+        {
+            Assert.Empty(Recommended(NewForm()));
+            string a = Song("A", "a", false), b = Song("B", "b", false);
+            string[] folders = { Path.GetDirectoryName(b), Path.GetDirectoryName(a), Path.Combine(data, "gone"), Path.GetDirectoryName(a) };
+            File.WriteAllLines(Path.Combine(data, "Path.txt"), folders);
+            Assert.Equal(new[] { a, b }, Recommended(NewForm()));
+        }
+
+    }
+}
