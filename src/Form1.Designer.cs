@@ -15,8 +15,17 @@ namespace AI_Project
 
         private void InitializeComponent()
         {
+            this.playLists = new System.Windows.Forms.FlowLayoutPanel();
             this.recommendations = new System.Windows.Forms.ListBox();
             this.SuspendLayout();
+            // 
+            // playLists
+            // 
+            this.playLists.AutoScroll = true;
+            this.playLists.Location = new System.Drawing.Point(12, 12);
+            this.playLists.Name = "playLists";
+            this.playLists.Size = new System.Drawing.Size(500, 400);
+            this.playLists.TabIndex = 0;
             // 
             // recommendations
             // 
@@ -31,11 +40,13 @@ namespace AI_Project
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 424);
             this.Controls.Add(this.recommendations);
+            this.Controls.Add(this.playLists);
             this.Name = "Form1";
             this.Text = "Smart Player";
             this.ResumeLayout(false);
         }
 
+        private System.Windows.Forms.FlowLayoutPanel playLists;
         private System.Windows.Forms.ListBox recommendations;
     }
 }

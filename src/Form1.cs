@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace AI_Project
@@ -8,6 +9,15 @@ namespace AI_Project
         public Form1()
         {
             InitializeComponent();
+            String playListsPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            playListsPath += "\\Smart Player Data\\Playlists\\";
+            Directory.CreateDirectory(playListsPath);
+            foreach (String file in Directory.GetFiles(playListsPath))
+            {
+                PlayListLayout layout = new PlayListLayout();
+                layout.filePath = file;
+                playLists.Controls.Add(layout);
+            }
             new BFS(this).search();
         }
 

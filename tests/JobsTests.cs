@@ -61,5 +61,28 @@ namespace AI_Project.Tests
             Assert.Equal(new[] { a, b }, Recommended(NewForm()));
         }
 
+        [Fact]
+        public void ShowsEachPlaylistAsATile()
+        {
+            string[] songs = { Song("A", "cover", true), Song("A", "plain", false), "", Path.Combine(data, "gone.mp3") };
+            File.WriteAllLines(Path.Combine(data, "Playlists", "Mix.txt"), songs);
+            File.WriteAllText(Path.Combine(data, "Playlists", "Other.txt"), "");
+            Control.ControlCollection tiles = ((FlowLayoutPanel)NewForm().Controls["playLists"]).Controls;
+            Assert.Equal(2, tiles.Count);
+            PlayListLayout tile = tiles.Cast<PlayListLayout>().Single(t => t.Controls["title"].Text == "Mix");
+            Assert.Equal("2 Songs", tile.Controls["totalSongs"].Text);
+            Assert.Equal(songs[0], File.ReadAllLines((string)tile.PlayButton.Tag)[0]);
+            Control pics = tile.Controls["pics"];
+            PictureBox[] thumbnails = pics.Controls.Cast<PictureBox>().ToArray();
+            Assert.Equal(2, thumbnails.Length);
+            Assert.All(thumbnails, pic => Assert.Equal(new Size(pics.Height - 5, pics.Height - 5), pic.Size));
+            Assert.NotNull(thumbnails[0].Image);
+            Assert.Null(thumbnails[1].Image);
+
+            PlayListLayout missing = new PlayListLayout();
+            missing.filePath = Path.Combine(data, "Playlists", "none.txt");
+            Assert.Equal("Play list Name", missing.Controls["title"].Text);
+            Assert.Equal("0", missing.Controls["totalSongs"].Text);
+        }
     }
 }
