@@ -16,6 +16,7 @@ namespace AI_Project
             {
                 PlayListLayout layout = new PlayListLayout();
                 layout.filePath = file;
+                layout.PlayButton.Click += play_Click;
                 playLists.Controls.Add(layout);
             }
             new BFS(this).search();
@@ -24,6 +25,18 @@ namespace AI_Project
         public void setRecomendation(string[] files)
         {
             recommendations.Items.AddRange(files);
+        }
+
+        private void play_Click(object sender, EventArgs e) // plays the lines that the tile counts
+        {
+            foreach (String song in File.ReadAllLines((String)((Button)sender).Tag))
+            {
+                if (song.Length > 0 && File.Exists(song))
+                {
+                    Player.Play(song);
+                    File.AppendAllText(BFS.pathFile, Path.GetDirectoryName(song) + Environment.NewLine);
+                }
+            }
         }
     }
 }

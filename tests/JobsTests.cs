@@ -84,5 +84,31 @@ namespace AI_Project.Tests
             Assert.Equal("Play list Name", missing.Controls["title"].Text);
             Assert.Equal("0", missing.Controls["totalSongs"].Text);
         }
+
+        [Fact]
+        public void PlayItPlaysThePlaylistAndRecordsItsFolders()
+        {
+            string a1 = Song("A", "a1", false), b = Song("B", "b", false), a2 = Song("A", "a2", false);
+            File.WriteAllLines(Path.Combine(data, "Playlists", "Mix.txt"), new[] { a1, "", Path.Combine(data, "gone.mp3"), b, a2 });
+            Form1 form = NewForm();
+            form.Show();
+            StringWriter output = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                ((PlayListLayout)form.Controls["playLists"].Controls[0]).PlayButton.PerformClick();
+            }
+            finally
+            {
+                Console.SetOut(console);
+                form.Close();
+            }
+            Assert.Equal(new[] { "Playing " + a1, "Playing " + b, "Playing " + a2 }, output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
+            Assert.Equal(new[] { a1, b, a2 }.Select(Path.GetDirectoryName), File.ReadAllLines(Path.Combine(data, "Path.txt")));
+            string[] recommended = Recommended(NewForm());
+            Assert.Equal(new[] { a1, a2 }, recommended.Take(2).OrderBy(s => s));
+            Assert.Equal(b, recommended[2]);
+        }
     }
 }
