@@ -53,26 +53,32 @@ namespace AI_Project
             if (File.Exists(filepath))
             {
                 StreamReader sr = new StreamReader(filepath);
-                while (sLine != null)
+                try
                 {
-                    sLine = sr.ReadLine();
-                    // Blank lines and lines naming missing files are skipped and not counted.
-                    if (sLine != null && sLine.Length>0 &&File.Exists(sLine))
+                    while (sLine != null)
                     {
-                        temp.setPath(sLine);
-                        PictureBox pic = new PictureBox();
-                        pic.SizeMode = PictureBoxSizeMode.StretchImage;
-                        // Thumbnails are square and fit the panel height: a 49-pixel panel gives
-                        // 44 x 44.
-                        pic.Size = new Size(pics.Size.Height - 5, pics.Size.Height - 5);
-                        pic.Image = temp.image;
-                        pics.Controls.Add(pic);
-                        // Goes through the setter so the label updates with each added song.
-                        SongsCount += 1;
+                        sLine = sr.ReadLine();
+                        // Blank lines and lines naming missing files are skipped and not counted.
+                        if (sLine != null && sLine.Length>0 &&File.Exists(sLine))
+                        {
+                            temp.setPath(sLine);
+                            PictureBox pic = new PictureBox();
+                            pic.SizeMode = PictureBoxSizeMode.StretchImage;
+                            // Thumbnails are square and fit the panel height: a 49-pixel panel gives
+                            // 44 x 44.
+                            pic.Size = new Size(pics.Size.Height - 5, pics.Size.Height - 5);
+                            pic.Image = temp.image;
+                            pics.Controls.Add(pic);
+                            // Goes through the setter so the label updates with each added song.
+                            SongsCount += 1;
+                        }
                     }
                 }
-                sr.Close();
-                title.Text = Path.GetFileNameWithoutExtension(this.filePath);
+                finally
+                {
+                    sr.Close();
+                }
+                title.Text = Path.GetFileNameWithoutExtension(filepath);
             }
         }
 

@@ -83,6 +83,13 @@ namespace AI_Project.Tests
             missing.filePath = Path.Combine(data, "Playlists", "none.txt");
             Assert.Equal("Play list Name", missing.Controls["title"].Text);
             Assert.Equal("0", missing.Controls["totalSongs"].Text);
+            missing.LoadPlayList(Path.Combine(data, "Playlists", "Other.txt"));
+            Assert.Equal("Other", missing.Controls["title"].Text);
+
+            string broken = Path.Combine(data, "Broken.txt"); // names itself: no song, so loading it throws
+            File.WriteAllLines(broken, new[] { broken });
+            Assert.ThrowsAny<Exception>(() => new PlayListLayout().LoadPlayList(broken));
+            File.WriteAllText(broken, ""); // fails while the reader is left open
         }
 
         [Fact]
