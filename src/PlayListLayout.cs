@@ -47,7 +47,7 @@ namespace AI_Project
         public void LoadPlayList(string filepath)
         {
             string sLine = "";
-            Song temp = new Song();
+            Song song = new Song();
                 
             // A missing playlist file leaves the title, count and thumbnails unchanged.
             if (File.Exists(filepath))
@@ -61,13 +61,13 @@ namespace AI_Project
                         // Blank lines and lines naming missing files are skipped and not counted.
                         if (sLine != null && sLine.Length>0 &&File.Exists(sLine))
                         {
-                            temp.setPath(sLine);
+                            song.setPath(sLine);
                             PictureBox pic = new PictureBox();
                             pic.SizeMode = PictureBoxSizeMode.StretchImage;
                             // Thumbnails are square and fit the panel height: a 49-pixel panel gives
                             // 44 x 44.
                             pic.Size = new Size(pics.Size.Height - 5, pics.Size.Height - 5);
-                            pic.Image = temp.image;
+                            pic.Image = song.image;
                             pics.Controls.Add(pic);
                             // Goes through the setter so the label updates with each added song.
                             SongsCount += 1;
