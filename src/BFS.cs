@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace AI_Project
@@ -67,12 +66,10 @@ namespace AI_Project
         //populate each directories files first
         {
             List<string> results = new List<string>();
-            string[] temp1;
             foreach (Pair path in pathRecord) {
                 if (System.IO.Directory.Exists(path.key))
                 {
-                    temp1 = System.IO.Directory.GetFiles(path.key, "*.*", System.IO.SearchOption.TopDirectoryOnly);
-                    results.AddRange(temp1.ToList<String>());
+                    results.AddRange(System.IO.Directory.GetFiles(path.key, "*.*", System.IO.SearchOption.TopDirectoryOnly));
                 }
                 else
                 {
